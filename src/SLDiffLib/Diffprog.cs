@@ -1,0 +1,93 @@
+using System;
+using Latex;
+using Symbolism;
+using SimplificationCL;
+using System.Collections.Generic;
+using System.Linq;
+using Xamarin.Forms;
+
+
+namespace SLDiffLib
+{
+    /// <summary>
+    /// Parses an expression with its variable, differentiates it by replaying recorded rewrite
+    /// rules, and accumulates the step-by-step LaTeX in difflatex.
+    /// </summary>
+    public class Diffprog
+    {
+		LatexMain texmain;
+		MathObject mobj;
+		public string collectast = "";
+		public string difflatex = "";
+        public Antlr4.Runtime.Tree.IParseTree dvisitor(string expr)
+        {
+            var inputStream = new Antlr4.Runtime.AntlrInputStream(expr);
+            var lexer = new g1Lexer(inputStream);
+            Antlr4.Runtime.CommonTokenStream commonTokenStream = new Antlr4.Runtime.CommonTokenStream(lexer);
+            var parser = new g1Parser(commonTokenStream);
+            var tree = parser.dprog();
+            return tree;
+        }
+        public MathObject differentiate(string expr)
+        {
+            var tree = dvisitor(expr);
+            var visitor = new g1Visitor();
+            var mexpr = visitor.Visit(tree);
+            return mexpr;
+        }
+		/// <summary>
+		/// Shared by all instances and cleared on every diffSteps call; each entry holds a pattern
+		/// and replacement, optionally followed by a rule's two sides.
+		/// </summary>
+		public static List<List<MathObject>> difflist = new List<List<MathObject>>();
+
+		public MathObject diffSteps(string expr)
+		{
+			texmain = new LatexMain();
+			// Cleared before parsing so only rules recorded for this expression are replayed.
+			difflist.Clear();
+			var solution = new SimplificationSolution();
+			var thisob = differentiate(expr);
+			mobj = thisob;
+			if (mobj != null && !mobj.ToString().Contains("Error")) {
+				// The text after the last comma is taken as the variable, so "x^2,x"
+				// differentiates with respect to x.
+				difflatex = texmain.ConvertToLatex("D(" + mobj.ToString() + "," + expr.Split(',').Last()+")");
+				MathObject dmexpr = new Diff(mobj, new Symbol(expr.Split(',').Last()));
+				difflist.Reverse();
+				string oldex = dmexpr.ToString();
+				// Three passes over the rules let a rule apply after a later one in the list has
+				// rewritten the expression.
+				for (int mm = 0; mm <= 2; mm++)
+				{
+					foreach (List<MathObject> listrule in difflist.ToList())
+					{
+						MathObject pat = listrule[0];
+						MathObject rep = listrule[1];
+						string p1 = pat.ToString();
+						string p2 = rep.ToString();
+						string expr1 = dmexpr.ToString();
+						dmexpr = dmexpr.Substitute(pat, rep);
+						string r2 = dmexpr.ToString();
+						// A step is written only when a substitution changed the expression.
+						if (!(oldex.Equals(r2)))
+						{
+							if ((listrule.ToArray().Length > 2))
+							{
+								difflatex = difflatex + "\\\\Rule:" + texmain.ConvertToLatex(listrule[2].ToString()) + "=" + texmain.ConvertToLatex(listrule[3].ToString()) + "=ON=" + texmain.ConvertToLatex(pat.ToString());
+							}
+							difflatex = difflatex + "\\\\=" + texmain.ConvertToLatex(r2);
+							oldex = dmexpr.ToString();
+						}
+					}
+				}
+				return dmexpr;
+			} else if (mobj != null) {
+				difflatex = mobj.ToString();
+				return mobj;
+			}
+			MathObject res = new Symbol("Check again the expression entered again");
+			return res;
+		}
+    }
+}

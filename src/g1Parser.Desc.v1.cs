@@ -1,0 +1,136 @@
+using System;
+using System.CodeDom.Compiler;
+using Antlr4.Runtime.Misc;
+using Antlr4.Runtime.Tree;
+
+[CLSCompliant(false)]
+[GeneratedCode("ANTLR", "4.7")]
+public interface Ig1Listener : IParseTreeListener
+{
+    void EnterDprog([NotNull] g1Parser.DprogContext context);
+    void ExitDprog([NotNull] g1Parser.DprogContext context);
+    void EnterDLog([NotNull] g1Parser.DLogContext context);
+    void ExitDLog([NotNull] g1Parser.DLogContext context);
+    void EnterDAddSub([NotNull] g1Parser.DAddSubContext context);
+    void ExitDAddSub([NotNull] g1Parser.DAddSubContext context);
+    void EnterDAsinhFun([NotNull] g1Parser.DAsinhFunContext context);
+    void ExitDAsinhFun([NotNull] g1Parser.DAsinhFunContext context);
+    void EnterDNegID([NotNull] g1Parser.DNegIDContext context);
+    void ExitDNegID([NotNull] g1Parser.DNegIDContext context);
+    void EnterDTanFun([NotNull] g1Parser.DTanFunContext context);
+    void ExitDTanFun([NotNull] g1Parser.DTanFunContext context);
+    void EnterDAtanhFun([NotNull] g1Parser.DAtanhFunContext context);
+    void ExitDAtanhFun([NotNull] g1Parser.DAtanhFunContext context);
+    void EnterDLogInt([NotNull] g1Parser.DLogIntContext context);
+    void ExitDLogInt([NotNull] g1Parser.DLogIntContext context);
+    void EnterDSinhFun([NotNull] g1Parser.DSinhFunContext context);
+    void ExitDSinhFun([NotNull] g1Parser.DSinhFunContext context);
+    void EnterDCosechFun([NotNull] g1Parser.DCosechFunContext context);
+    void ExitDCosechFun([NotNull] g1Parser.DCosechFunContext context);
+    void EnterDPowOp([NotNull] g1Parser.DPowOpContext context);
+    void ExitDPowOp([NotNull] g1Parser.DPowOpContext context);
+    void EnterDCosFun([NotNull] g1Parser.DCosFunContext context);
+    void ExitDCosFun([NotNull] g1Parser.DCosFunContext context);
+    void EnterDAcotFun([NotNull] g1Parser.DAcotFunContext context);
+    void ExitDAcotFun([NotNull] g1Parser.DAcotFunContext context);
+    void EnterDAcosecFun([NotNull] g1Parser.DAcosecFunContext context);
+    void ExitDAcosecFun([NotNull] g1Parser.DAcosecFunContext context);
+    void EnterDCosecFun([NotNull] g1Parser.DCosecFunContext context);
+    void ExitDCosecFun([NotNull] g1Parser.DCosecFunContext context);
+    void EnterDAsecFun([NotNull] g1Parser.DAsecFunContext context);
+    void ExitDAsecFun([NotNull] g1Parser.DAsecFunContext context);
+    void EnterDSecFun([NotNull] g1Parser.DSecFunContext context);
+    void ExitDSecFun([NotNull] g1Parser.DSecFunContext context);
+    void EnterDCothFun([NotNull] g1Parser.DCothFunContext context);
+    void ExitDCothFun([NotNull] g1Parser.DCothFunContext context);
+    void EnterDSechFun([NotNull] g1Parser.DSechFunContext context);
+    void ExitDSechFun([NotNull] g1Parser.DSechFunContext context);
+    void EnterDAcosechFun([NotNull] g1Parser.DAcosechFunContext context);
+    void ExitDAcosechFun([NotNull] g1Parser.DAcosechFunContext context);
+    void EnterDAtanFun([NotNull] g1Parser.DAtanFunContext context);
+    void ExitDAtanFun([NotNull] g1Parser.DAtanFunContext context);
+    void EnterDCoshFun([NotNull] g1Parser.DCoshFunContext context);
+    void ExitDCoshFun([NotNull] g1Parser.DCoshFunContext context);
+    void EnterDExpExpr([NotNull] g1Parser.DExpExprContext context);
+    void ExitDExpExpr([NotNull] g1Parser.DExpExprContext context);
+    void EnterDNegINT([NotNull] g1Parser.DNegINTContext context);
+    void ExitDNegINT([NotNull] g1Parser.DNegINTContext context);
+    void EnterDVar([NotNull] g1Parser.DVarContext context);
+    void ExitDVar([NotNull] g1Parser.DVarContext context);
+    void EnterDExp([NotNull] g1Parser.DExpContext context);
+    void ExitDExp([NotNull] g1Parser.DExpContext context);
+    void EnterDAsechFun([NotNull] g1Parser.DAsechFunContext context);
+    void ExitDAsechFun([NotNull] g1Parser.DAsechFunContext context);
+    void EnterDTanhFun([NotNull] g1Parser.DTanhFunContext context);
+    void ExitDTanhFun([NotNull] g1Parser.DTanhFunContext context);
+    void EnterDInt([NotNull] g1Parser.DIntContext context);
+    void ExitDInt([NotNull] g1Parser.DIntContext context);
+    void EnterDSinFun([NotNull] g1Parser.DSinFunContext context);
+    void ExitDSinFun([NotNull] g1Parser.DSinFunContext context);
+    void EnterDAcoshFun([NotNull] g1Parser.DAcoshFunContext context);
+    void ExitDAcoshFun([NotNull] g1Parser.DAcoshFunContext context);
+    void EnterDDouble([NotNull] g1Parser.DDoubleContext context);
+    void ExitDDouble([NotNull] g1Parser.DDoubleContext context);
+    void EnterDAcosFun([NotNull] g1Parser.DAcosFunContext context);
+    void ExitDAcosFun([NotNull] g1Parser.DAcosFunContext context);
+    void EnterDCotFun([NotNull] g1Parser.DCotFunContext context);
+    void ExitDCotFun([NotNull] g1Parser.DCotFunContext context);
+    void EnterDLogId([NotNull] g1Parser.DLogIdContext context);
+    void ExitDLogId([NotNull] g1Parser.DLogIdContext context);
+    void EnterDAsinFun([NotNull] g1Parser.DAsinFunContext context);
+    void ExitDAsinFun([NotNull] g1Parser.DAsinFunContext context);
+    void EnterDSymb([NotNull] g1Parser.DSymbContext context);
+    void ExitDSymb([NotNull] g1Parser.DSymbContext context);
+    void EnterDParens([NotNull] g1Parser.DParensContext context);
+    void ExitDParens([NotNull] g1Parser.DParensContext context);
+    void EnterDAcothFun([NotNull] g1Parser.DAcothFunContext context);
+    void ExitDAcothFun([NotNull] g1Parser.DAcothFunContext context);
+    void EnterDMulDiv([NotNull] g1Parser.DMulDivContext context);
+    void ExitDMulDiv([NotNull] g1Parser.DMulDivContext context);
+}
+
+[GeneratedCode("ANTLR", "4.7")]
+[CLSCompliant(false)]
+public interface Ig1Visitor<Result> : IParseTreeVisitor<Result>
+{
+    Result VisitDprog([NotNull] g1Parser.DprogContext context);
+    Result VisitDLog([NotNull] g1Parser.DLogContext context);
+    Result VisitDAddSub([NotNull] g1Parser.DAddSubContext context);
+    Result VisitDAsinhFun([NotNull] g1Parser.DAsinhFunContext context);
+    Result VisitDNegID([NotNull] g1Parser.DNegIDContext context);
+    Result VisitDTanFun([NotNull] g1Parser.DTanFunContext context);
+    Result VisitDAtanhFun([NotNull] g1Parser.DAtanhFunContext context);
+    Result VisitDLogInt([NotNull] g1Parser.DLogIntContext context);
+    Result VisitDSinhFun([NotNull] g1Parser.DSinhFunContext context);
+    Result VisitDCosechFun([NotNull] g1Parser.DCosechFunContext context);
+    Result VisitDPowOp([NotNull] g1Parser.DPowOpContext context);
+    Result VisitDCosFun([NotNull] g1Parser.DCosFunContext context);
+    Result VisitDAcotFun([NotNull] g1Parser.DAcotFunContext context);
+    Result VisitDAcosecFun([NotNull] g1Parser.DAcosecFunContext context);
+    Result VisitDCosecFun([NotNull] g1Parser.DCosecFunContext context);
+    Result VisitDAsecFun([NotNull] g1Parser.DAsecFunContext context);
+    Result VisitDSecFun([NotNull] g1Parser.DSecFunContext context);
+    Result VisitDCothFun([NotNull] g1Parser.DCothFunContext context);
+    Result VisitDSechFun([NotNull] g1Parser.DSechFunContext context);
+    Result VisitDAcosechFun([NotNull] g1Parser.DAcosechFunContext context);
+    Result VisitDAtanFun([NotNull] g1Parser.DAtanFunContext context);
+    Result VisitDCoshFun([NotNull] g1Parser.DCoshFunContext context);
+    Result VisitDExpExpr([NotNull] g1Parser.DExpExprContext context);
+    Result VisitDNegINT([NotNull] g1Parser.DNegINTContext context);
+    Result VisitDVar([NotNull] g1Parser.DVarContext context);
+    Result VisitDExp([NotNull] g1Parser.DExpContext context);
+    Result VisitDAsechFun([NotNull] g1Parser.DAsechFunContext context);
+    Result VisitDTanhFun([NotNull] g1Parser.DTanhFunContext context);
+    Result VisitDInt([NotNull] g1Parser.DIntContext context);
+    Result VisitDSinFun([NotNull] g1Parser.DSinFunContext context);
+    Result VisitDAcoshFun([NotNull] g1Parser.DAcoshFunContext context);
+    Result VisitDDouble([NotNull] g1Parser.DDoubleContext context);
+    Result VisitDAcosFun([NotNull] g1Parser.DAcosFunContext context);
+    Result VisitDCotFun([NotNull] g1Parser.DCotFunContext context);
+    Result VisitDLogId([NotNull] g1Parser.DLogIdContext context);
+    Result VisitDAsinFun([NotNull] g1Parser.DAsinFunContext context);
+    Result VisitDSymb([NotNull] g1Parser.DSymbContext context);
+    Result VisitDParens([NotNull] g1Parser.DParensContext context);
+    Result VisitDAcothFun([NotNull] g1Parser.DAcothFunContext context);
+    Result VisitDMulDiv([NotNull] g1Parser.DMulDivContext context);
+}
