@@ -418,8 +418,159 @@ namespace Symbolism
         }
     }
 
+    /// <summary>
+    /// Integer, Fraction and DoubleFloat. The helpers below compute exactly while both operands
+    /// are Integers or Fractions; a DoubleFloat operand gives a DoubleFloat.
+    /// </summary>
     public abstract class Number : MathObject
     {
+        static bool Exact(MathObject n, out long num, out long den)
+        {
+            num = n is Integer ? (n as Integer).val : n is Fraction ? (n as Fraction).numerator.val : 0;
+            den = n is Fraction ? (n as Fraction).denominator.val : 1;
+            return n is Integer || n is Fraction;
+        }
+
+        static double Value(MathObject n)
+        {
+            long num, den;
+            return Exact(n, out num, out den) ? (double)num / den : (n as DoubleFloat).val;
+        }
+
+        /// <summary>
+        /// The reduced fraction num / den, or an Integer where den divides num.
+        /// </summary>
+        internal static Number Rational(long num, long den)
+        {
+            checked
+            {
+                long a = Math.Abs(num), b = Math.Abs(den);
+                while (b != 0)
+                {
+                    long t = a % b;
+                    a = b;
+                    b = t;
+                }
+                a = den < 0 ? -a : a;
+                if (den / a == 1)
+                {
+                    return new Integer((int)(num / a));
+                }
+                return new Fraction(new Integer((int)(num / a)), new Integer((int)(den / a)));
+            }
+        }
+
+        internal static Number Add(Number x, Number y)
+        {
+            long a, b, c, d;
+            if (Exact(x, out a, out b) & Exact(y, out c, out d))
+            {
+                return Rational(checked(a * d + c * b), checked(b * d));
+            }
+            return new DoubleFloat(Value(x) + Value(y));
+        }
+
+        internal static Number Multiply(Number x, Number y)
+        {
+            long a, b, c, d;
+            if (Exact(x, out a, out b) & Exact(y, out c, out d))
+            {
+                return Rational(checked(a * c), checked(b * d));
+            }
+            return new DoubleFloat(Value(x) * Value(y));
+        }
+
+        /// <summary>
+        /// x to the integer power n; null for 0 to a negative power.
+        /// </summary>
+        internal static Number Pow(Number x, int n)
+        {
+            long a, b;
+            if (!Exact(x, out a, out b))
+            {
+                return new DoubleFloat(Math.Pow(Value(x), n));
+            }
+            if (n < 0 && a == 0)
+            {
+                return null;
+            }
+            long num = 1, den = 1;
+            for (int i = 0; i < Math.Abs(n); i++)
+            {
+                num = checked(num * (n < 0 ? b : a));
+                den = checked(den * (n < 0 ? a : b));
+            }
+            return Rational(num, den);
+        }
+
+        internal static bool IsZero(MathObject o)
+        {
+            return o is Number && Value(o) == 0;
+        }
+
+        internal static bool IsOne(MathObject o)
+        {
+            return o is Number && Value(o) == 1;
+        }
+
+        internal static bool IsNegative(MathObject o)
+        {
+            return o is Number && Value(o) < 0;
+        }
+    }
+
+    /// <summary>
+    /// An exact rational, kept reduced with a positive denominator when built by arithmetic.
+    /// </summary>
+    public class Fraction : Number
+    {
+        public Integer numerator;
+        public Integer denominator;
+
+        public Fraction(Integer a, Integer b)
+        {
+            numerator = a;
+            denominator = b;
+        }
+
+        public override string ToString()
+        {
+            return numerator + "/" + denominator;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Fraction && numerator.Equals((obj as Fraction).numerator) &&
+                   denominator.Equals((obj as Fraction).denominator);
+        }
+
+        public override int GetHashCode()
+        {
+            return numerator.GetHashCode() ^ denominator.GetHashCode();
+        }
+    }
+
+    /// <summary>
+    /// The value of a decided Equation.
+    /// </summary>
+    public class Bool : MathObject
+    {
+        public bool val;
+
+        public Bool(bool b)
+        {
+            val = b;
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Bool && val == (obj as Bool).val;
+        }
+
+        public override int GetHashCode()
+        {
+            return val.GetHashCode();
+        }
     }
 
     public class Integer : Number
@@ -667,6 +818,384 @@ namespace Symbolism
                 param
             };
             this.proc = CosecProc;
+        }
+    }
+
+    public class Tan : Function
+    {
+        private MathObject TanProc(params MathObject[] ls)
+        {
+            return (new Tan(ls[0]));
+        }
+
+        public Tan(MathObject param)
+        {
+            name = "tan";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = TanProc;
+        }
+    }
+
+    public class Sec : Function
+    {
+        private MathObject SecProc(params MathObject[] ls)
+        {
+            return (new Sec(ls[0]));
+        }
+
+        public Sec(MathObject param)
+        {
+            name = "sec";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = SecProc;
+        }
+    }
+
+    public class Cot : Function
+    {
+        private MathObject CotProc(params MathObject[] ls)
+        {
+            return (new Cot(ls[0]));
+        }
+
+        public Cot(MathObject param)
+        {
+            name = "cot";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = CotProc;
+        }
+    }
+
+    public class Asin : Function
+    {
+        private MathObject AsinProc(params MathObject[] ls)
+        {
+            return (new Asin(ls[0]));
+        }
+
+        public Asin(MathObject param)
+        {
+            name = "asin";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AsinProc;
+        }
+    }
+
+    public class Acos : Function
+    {
+        private MathObject AcosProc(params MathObject[] ls)
+        {
+            return (new Acos(ls[0]));
+        }
+
+        public Acos(MathObject param)
+        {
+            name = "acos";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AcosProc;
+        }
+    }
+
+    public class Atan : Function
+    {
+        private MathObject AtanProc(params MathObject[] ls)
+        {
+            return (new Atan(ls[0]));
+        }
+
+        public Atan(MathObject param)
+        {
+            name = "atan";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AtanProc;
+        }
+    }
+
+    public class Acosec : Function
+    {
+        private MathObject AcosecProc(params MathObject[] ls)
+        {
+            return (new Acosec(ls[0]));
+        }
+
+        public Acosec(MathObject param)
+        {
+            name = "acosec";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AcosecProc;
+        }
+    }
+
+    public class Asec : Function
+    {
+        private MathObject AsecProc(params MathObject[] ls)
+        {
+            return (new Asec(ls[0]));
+        }
+
+        public Asec(MathObject param)
+        {
+            name = "asec";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AsecProc;
+        }
+    }
+
+    public class Acot : Function
+    {
+        private MathObject AcotProc(params MathObject[] ls)
+        {
+            return (new Acot(ls[0]));
+        }
+
+        public Acot(MathObject param)
+        {
+            name = "acot";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AcotProc;
+        }
+    }
+
+    public class Sinh : Function
+    {
+        private MathObject SinhProc(params MathObject[] ls)
+        {
+            return (new Sinh(ls[0]));
+        }
+
+        public Sinh(MathObject param)
+        {
+            name = "sinh";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = SinhProc;
+        }
+    }
+
+    public class Cosh : Function
+    {
+        private MathObject CoshProc(params MathObject[] ls)
+        {
+            return (new Cosh(ls[0]));
+        }
+
+        public Cosh(MathObject param)
+        {
+            name = "cosh";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = CoshProc;
+        }
+    }
+
+    public class Tanh : Function
+    {
+        private MathObject TanhProc(params MathObject[] ls)
+        {
+            return (new Tanh(ls[0]));
+        }
+
+        public Tanh(MathObject param)
+        {
+            name = "tanh";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = TanhProc;
+        }
+    }
+
+    public class Cosech : Function
+    {
+        private MathObject CosechProc(params MathObject[] ls)
+        {
+            return (new Cosech(ls[0]));
+        }
+
+        public Cosech(MathObject param)
+        {
+            name = "cosech";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = CosechProc;
+        }
+    }
+
+    public class Sech : Function
+    {
+        private MathObject SechProc(params MathObject[] ls)
+        {
+            return (new Sech(ls[0]));
+        }
+
+        public Sech(MathObject param)
+        {
+            name = "sech";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = SechProc;
+        }
+    }
+
+    public class Coth : Function
+    {
+        private MathObject CothProc(params MathObject[] ls)
+        {
+            return (new Coth(ls[0]));
+        }
+
+        public Coth(MathObject param)
+        {
+            name = "coth";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = CothProc;
+        }
+    }
+
+    public class Asinh : Function
+    {
+        private MathObject AsinhProc(params MathObject[] ls)
+        {
+            return (new Asinh(ls[0]));
+        }
+
+        public Asinh(MathObject param)
+        {
+            name = "asinh";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AsinhProc;
+        }
+    }
+
+    public class Acosh : Function
+    {
+        private MathObject AcoshProc(params MathObject[] ls)
+        {
+            return (new Acosh(ls[0]));
+        }
+
+        public Acosh(MathObject param)
+        {
+            name = "acosh";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AcoshProc;
+        }
+    }
+
+    public class Atanh : Function
+    {
+        private MathObject AtanhProc(params MathObject[] ls)
+        {
+            return (new Atanh(ls[0]));
+        }
+
+        public Atanh(MathObject param)
+        {
+            name = "atanh";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AtanhProc;
+        }
+    }
+
+    public class Acosech : Function
+    {
+        private MathObject AcosechProc(params MathObject[] ls)
+        {
+            return (new Acosech(ls[0]));
+        }
+
+        public Acosech(MathObject param)
+        {
+            name = "acosech";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AcosechProc;
+        }
+    }
+
+    public class Asech : Function
+    {
+        private MathObject AsechProc(params MathObject[] ls)
+        {
+            return (new Asech(ls[0]));
+        }
+
+        public Asech(MathObject param)
+        {
+            name = "asech";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AsechProc;
+        }
+    }
+
+    public class Acoth : Function
+    {
+        private MathObject AcothProc(params MathObject[] ls)
+        {
+            return (new Acoth(ls[0]));
+        }
+
+        public Acoth(MathObject param)
+        {
+            name = "acoth";
+            this.args = new List<MathObject>
+            {
+                param
+            };
+            this.proc = AcothProc;
         }
     }
 

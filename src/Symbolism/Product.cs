@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Symbolism
+{
+    /// <summary>
+    /// A product of factors. Simplify flattens nested products, multiplies the numbers, adds the
+    /// exponents of equal bases and sorts the factors, the number first.
+    /// </summary>
+    public class Product : MathObject
+    {
+        public List<MathObject> elts;
+
+        public Product(params MathObject[] ls)
+        {
+            elts = new List<MathObject>(ls);
+        }
+
+        public MathObject Simplify()
+        {
+            Number coefficient = new Integer(1);
+            List<MathObject> bases = new List<MathObject>();
+            List<MathObject> exps = new List<MathObject>();
+            foreach (MathObject factor in elts.SelectMany(elt => elt is Product ? (elt as Product).elts : new List<MathObject> { elt }))
+            {
+                if (factor is Number)
+                {
+                    coefficient = Number.Multiply(coefficient, (Number)factor);
+                    continue;
+                }
+                MathObject bas = factor is Power ? (factor as Power).bas : factor;
+                MathObject exp = factor is Power ? (factor as Power).exp : 1;
+                int i = bases.FindIndex(b => b.Equals(bas));
+                if (i < 0)
+                {
+                    bases.Add(bas);
+                    exps.Add(exp);
+                }
+                else
+                {
+                    exps[i] = exps[i] + exp;
+                }
+            }
+            if (Number.IsZero(coefficient))
+            {
+                return coefficient;
+            }
+
+            List<MathObject> factors = new List<MathObject>();
+            for (int i = 0; i < bases.Count; i++)
+            {
+                MathObject power = bases[i] ^ exps[i];
+                // A power that became a number or a product, as (x * y) ^ 2 does, is multiplied
+                // in again.
+                if (power is Number || power is Product)
+                {
+                    return new Product(new MathObject[] { coefficient, power }.Concat(bases.Skip(i + 1)
+                        .Zip(exps.Skip(i + 1), (b, e) => new Power(b, e)).Concat(factors)).ToArray()).Simplify();
+                }
+                factors.Add(power);
+            }
+            factors = factors.OrderBy(f => (f is Power ? (f as Power).bas : f).ToString(), StringComparer.Ordinal).ToList();
+            if (!Number.IsOne(coefficient))
+            {
+                factors.Insert(0, coefficient);
+            }
+            if (factors.Count == 0)
+            {
+                return coefficient;
+            }
+            return factors.Count == 1 ? factors[0] : new Product(factors.ToArray());
+        }
+
+        public MathObject Substitute(MathObject a, MathObject b)
+        {
+            return new Product(elts.Select(elt => elt.Substitute(a, b)).ToArray()).Simplify();
+        }
+
+        public override bool Equals(object obj)
+        {
+            return obj is Product && ListUtils.equal(elts, (obj as Product).elts);
+        }
+
+        public override int GetHashCode()
+        {
+            return ToString().GetHashCode();
+        }
+
+        /// <summary>
+        /// Sums are put in parentheses. A negative decimal coefficient is written -1 * 2.5, since
+        /// the grammars read a minus only before an integer or a name.
+        /// </summary>
+        public override string ToString()
+        {
+            return string.Join(" * ", elts.Select((elt, i) =>
+                elt.Precedence() < Precedence() ? "(" + elt + ")" :
+                i == 0 && elt is DoubleFloat && Number.IsNegative(elt) ? "-1 * " + (-1 * elt) : elt.ToString()));
+        }
+    }
+}
