@@ -67,6 +67,7 @@ namespace Tests
             Assert.Equal("-1/3 * x ^ (-1/2) * (x + 1)",
                 (-(new Integer(1) / 3) * (x ^ (-1 * (new Integer(1) / 2))) * (x + 1)).ToString());
             Assert.Equal("-1 * 2.5 * x", (new DoubleFloat(-2.5) * x).ToString());
+            Assert.Equal("x ^ (-1 * 2.5)", (x ^ new DoubleFloat(-2.5)).ToString());
         }
     }
 }

@@ -610,8 +610,12 @@ namespace Symbolism
 
         public override string ToString()
         {
-            // "R" formats a value that parses back to the same double.
-            return val.ToString("R");
+            // "R" formats a value that parses back to the same double; a whole value keeps its
+            // ".0" so that it reads back as a DoubleFloat. The grammars read a minus only before an
+            // integer or a name, so -2.5 is written -1 * 2.5.
+            string text = Math.Abs(val).ToString("R", System.Globalization.CultureInfo.InvariantCulture);
+            text = text.Contains(".") || text.Contains("E") ? text : text + ".0";
+            return val < 0 ? "-1 * " + text : text;
         }
 
         //setting this to a double determines the tolerance for which two doubles can be declared "close enough" to be equal

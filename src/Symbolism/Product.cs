@@ -88,14 +88,11 @@ namespace Symbolism
         }
 
         /// <summary>
-        /// Sums are put in parentheses. A negative decimal coefficient is written -1 * 2.5, since
-        /// the grammars read a minus only before an integer or a name.
+        /// Sums are put in parentheses: 2 * (x + 1).
         /// </summary>
         public override string ToString()
         {
-            return string.Join(" * ", elts.Select((elt, i) =>
-                elt.Precedence() < Precedence() ? "(" + elt + ")" :
-                i == 0 && elt is DoubleFloat && Number.IsNegative(elt) ? "-1 * " + (-1 * elt) : elt.ToString()));
+            return string.Join(" * ", elts.Select(elt => elt.Precedence() < Precedence() ? "(" + elt + ")" : elt.ToString()));
         }
     }
 }
