@@ -44,8 +44,9 @@ namespace SLDiffLib
 		public MathObject diffSteps(string expr)
 		{
 			texmain = new LatexMain();
-			// Cleared before parsing so only rules recorded for this expression are replayed.
+			// Cleared before parsing so only rules and errors of this expression count.
 			difflist.Clear();
+			g1Visitor.err = null;
 			var solution = new SimplificationSolution();
 			var thisob = differentiate(expr);
 			mobj = thisob;

@@ -25,7 +25,8 @@ namespace SLDiffLib
         /// <summary>
         /// Static error slot shared across all visits. Most handlers assign it when they catch an
         /// exception, and VisitDSymb returns it instead of a symbol once it is non-null, so one
-        /// failure changes the results of every later symbol visit until something resets it.
+        /// failure changes the results of every later symbol visit until Diffprog.diffSteps
+        /// resets it for the next expression.
         /// </summary>
         public static Error err;
         /// <summary>
@@ -216,12 +217,11 @@ namespace SLDiffLib
                 MathObject dummy;
                 dummy = Visit(context.dexpr(0));
                 // A left operand that already evaluates to a Power is flattened. For example, with
-                // (x^2)^y the base becomes x and the exponent becomes 2^y. This is built with ^,
-                // not *, so the recorded exponent is nested rather than multiplied out.
+                // (x^2)^y the base becomes x and the exponent becomes the product 2*y.
                 if (dummy is Power)
                 {
                     bas = ((Power)dummy).bas;
-                    exp = ((Power)dummy).exp ^ Visit(context.dexpr(1));
+                    exp = ((Power)dummy).exp * Visit(context.dexpr(1));
                 }
                 else
                 {
@@ -506,8 +506,7 @@ namespace SLDiffLib
                     Diffprog.difflist.Add(l);
                     return new Cos(Visit(context.dexpr()));
                 }
-                // The message says "sin(?)" even though this is the cosine handler.
-                throw new Exception("sin(?)");
+                throw new Exception("cos(?)");
             }
             catch (Exception ex) { return err = new Error(new Symbol("Error:"), new Symbol(ex.Message)); }
         }
