@@ -47,18 +47,11 @@ namespace Symbolism
                 return coefficient;
             }
 
-            List<MathObject> factors = new List<MathObject>();
-            for (int i = 0; i < bases.Count; i++)
+            List<MathObject> factors = bases.Zip(exps, (b, e) => b ^ e).ToList();
+            // A power that became a number or a product, as (x * y) ^ 2 does, is multiplied in again.
+            if (factors.Any(f => f is Number || f is Product))
             {
-                MathObject power = bases[i] ^ exps[i];
-                // A power that became a number or a product, as (x * y) ^ 2 does, is multiplied
-                // in again.
-                if (power is Number || power is Product)
-                {
-                    return new Product(new MathObject[] { coefficient, power }.Concat(bases.Skip(i + 1)
-                        .Zip(exps.Skip(i + 1), (b, e) => new Power(b, e)).Concat(factors)).ToArray()).Simplify();
-                }
-                factors.Add(power);
+                return new Product(factors.Prepend(coefficient).ToArray()).Simplify();
             }
             factors = factors.OrderBy(f => (f is Power ? (f as Power).bas : f).ToString(), StringComparer.Ordinal).ToList();
             if (!Number.IsOne(coefficient))
