@@ -20,6 +20,7 @@ namespace Tests
             { "log(x,2),x", (new Log(2) * x) ^ -1 },
             { "(x^2)^3,x", 6 * (x ^ 5) },
             { "2.5*x^2,x", new DoubleFloat(5.0) * x },
+            { "0.00001*x^2,x", new DoubleFloat(0.00002) * x },
             { "cot(E^(x/3)),x", new Integer(-1) / 3 * (E ^ (x / 3)) * (new Cosec(E ^ (x / 3)) ^ 2) },
         };
 

@@ -68,6 +68,7 @@ namespace Tests
                 (-(new Integer(1) / 3) * (x ^ (-1 * (new Integer(1) / 2))) * (x + 1)).ToString());
             Assert.Equal("-1 * 2.5 * x", (new DoubleFloat(-2.5) * x).ToString());
             Assert.Equal("x ^ (-1 * 2.5)", (x ^ new DoubleFloat(-2.5)).ToString());
+            Assert.Equal("0.00001", new DoubleFloat(0.00001).ToString());
         }
     }
 }

@@ -610,11 +610,20 @@ namespace Symbolism
 
         public override string ToString()
         {
-            // "R" formats a value that parses back to the same double; a whole value keeps its
-            // ".0" so that it reads back as a DoubleFloat. The grammars read a minus only before an
-            // integer or a name, so -2.5 is written -1 * 2.5.
+            // "R" formats a value that parses back to the same double. The grammars read no
+            // exponent, so where "R" writes one (1E-05) its digits are moved about the point
+            // (0.00001). A whole value keeps its ".0" so that it reads back as a DoubleFloat. The
+            // grammars read a minus only before an integer or a name, so -2.5 is written -1 * 2.5.
             string text = Math.Abs(val).ToString("R", System.Globalization.CultureInfo.InvariantCulture);
-            text = text.Contains(".") || text.Contains("E") ? text : text + ".0";
+            int e = text.IndexOf('E');
+            if (e >= 0)
+            {
+                string digits = text.Substring(0, e).Replace(".", "");
+                int point = (text.Contains(".") ? text.IndexOf('.') : e) + int.Parse(text.Substring(e + 1), System.Globalization.CultureInfo.InvariantCulture);
+                text = point <= 0 ? "0." + new string('0', -point) + digits
+                    : point >= digits.Length ? digits + new string('0', point - digits.Length) : digits.Insert(point, ".");
+            }
+            text = text.Contains(".") ? text : text + ".0";
             return val < 0 ? "-1 * " + text : text;
         }
 
