@@ -60,6 +60,14 @@ namespace Tests
         }
 
         [Fact]
+        public void RecordsTheRuleOfEachFunctionsArgumentOnce()
+        {
+            new Diffprog().diffSteps("log(sin(E^x)),x");
+            // One rule each for x, E^x, sin and log.
+            Assert.Equal(4, Diffprog.difflist.Count);
+        }
+
+        [Fact]
         public void AnUnreadableInputShowsItsErrorAndSpoilsNoLaterOne()
         {
             var dexpr = new Diffprog();

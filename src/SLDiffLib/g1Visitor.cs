@@ -31,10 +31,8 @@ namespace SLDiffLib
         public static Error err;
         /// <summary>
         /// Re-lexes and re-parses a text fragment with a fresh parser, starting from the dprog
-        /// rule. The handlers use it to build an independent parse tree of an inner expression so
-        /// it can be visited a second time for the chain-rule factor. That visit appends its own
-        /// entries to difflist, so each call to Visit(chain) adds duplicate steps for the inner
-        /// expression.
+        /// rule. The power rule uses it to visit a base or exponent that it holds only as a value,
+        /// such as the parts of a flattened nested power, so their steps are recorded too.
         /// </summary>
         public IParseTree getChain(String expr)
         {
@@ -74,24 +72,22 @@ namespace SLDiffLib
         }
 
         /// <summary>
-        /// Exponential rule: D(E^u) = E^u * D(u). Visit(context.dexpr()) is called several times,
-        /// and each call appends the inner expression's steps to difflist again.
+        /// Exponential rule: D(E^u) = E^u * D(u). The exponent is visited once, so its steps are
+        /// in difflist once.
         /// </summary>
         public override MathObject VisitDExpExpr(g1Parser.DExpExprContext context)
         {
             try
             {
                 List<MathObject> l = new List<MathObject>();
-                // The chain tree is parsed from the source text of the exponent. It is used only
-                // to get a second, separate visit for the D(u) factor in the concrete result.
-                IParseTree chain = getChain(context.dexpr().GetText());
-                l.Add(new Diff((new Symbol("E")) ^ Visit(context.dexpr()), dvariable));
-                l.Add((new Symbol("E") ^ Visit(context.dexpr())) * new Diff(Visit(chain), dvariable));
+                MathObject expr = Visit(context.dexpr());
+                l.Add(new Diff((new Symbol("E")) ^ expr, dvariable));
+                l.Add((new Symbol("E") ^ expr) * new Diff(expr, dvariable));
                 //step 2
                 l.Add(new Diff(new Symbol("E") ^ new Symbol("expr"), dvariable));
                 l.Add((new Symbol("E") ^ new Symbol("expr")) * new Diff(new Symbol("expr"), dvariable)); 
                 Diffprog.difflist.Add(l);
-                return new Symbol("E") ^ Visit(context.dexpr());
+                return new Symbol("E") ^ expr;
             }
             catch (Exception e) { return err = new Error(new Symbol("DExpExpr"), new Symbol("E^p error")); }
         }
@@ -106,15 +102,10 @@ namespace SLDiffLib
             try
             {
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    // The result of this ToString call is discarded. Like the bare Visit on the
-                    // next line, it still runs a full visit of the argument and adds more entries
-                    // to difflist.
-                    Visit(context.dexpr()).ToString();
                     //step1
-                    Visit(context.dexpr());
-                    IParseTree chain = getChain(context.dexpr().GetText());
 
                     // This matches the E^u shape on the raw parse children: child 0 is the text
                     // "E", child 1 is "^", and child 2 is the exponent. The check depends on the
@@ -122,22 +113,23 @@ namespace SLDiffLib
                     if (context.dexpr().children.Count > 1 && context.dexpr().children[1].GetText().Equals("^")
                         && context.dexpr().children[0].GetText().Equals("E"))
                     {
-                        l.Add(new Diff(new Log((new Symbol("E")) ^ Visit(context.dexpr().children[2])), dvariable));
-                        l.Add(new Diff(Visit(context.dexpr().children[2]), dvariable));
+                        MathObject exponent = Visit(context.dexpr().children[2]);
+                        l.Add(new Diff(new Log((new Symbol("E")) ^ exponent), dvariable));
+                        l.Add(new Diff(exponent, dvariable));
                         //step2
                         l.Add(new Diff(new Log(new Symbol("E^expr")), dvariable));
                         l.Add(new Diff(new Symbol("expr"), dvariable));
                     }
                     else
                     {
-                        l.Add(new Diff(new Log(Visit(context.dexpr())), dvariable));
-                        l.Add(new Diff(Visit(chain), dvariable) / Visit(context.dexpr()));
+                        l.Add(new Diff(new Log(expr), dvariable));
+                        l.Add(new Diff(expr, dvariable) / expr);
                         //step2
                         l.Add(new Diff(new Log(new Symbol("expr")), dvariable));
                         l.Add((new Symbol("expr") ^ -1) * new Diff(new Symbol("expr"), dvariable));
                     }
                     Diffprog.difflist.Add(l);
-                    return new Log(Visit(context.dexpr()));
+                    return new Log(expr);
                 }
                 throw new Exception("Error:log of ?");
             }
@@ -154,20 +146,20 @@ namespace SLDiffLib
             try
             {
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1  
-                    l.Add(new Diff(new Log(Visit(context.dexpr()), int.Parse(context.INT().GetText())), dvariable));
+                    l.Add(new Diff(new Log(expr, int.Parse(context.INT().GetText())), dvariable));
                     // Because of operator precedence, ^-1 applies to the whole product (log n *
                     // u). That gives 1/(ln n * u), which is the standard derivative of a log to
                     // base n.
-                    l.Add((new Log(int.Parse(context.INT().GetText())) * Visit(context.dexpr())^-1)*new Diff(Visit(chain), dvariable));
+                    l.Add((new Log(int.Parse(context.INT().GetText())) * expr^-1)*new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Log(new Symbol("expr"), int.Parse(context.INT().GetText())), dvariable));
                     l.Add((new Log(int.Parse(context.INT().GetText())) * new Symbol("expr")^-1) * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Log(Visit(context.dexpr()), int.Parse(context.INT().GetText()));
+                    return new Log(expr, int.Parse(context.INT().GetText()));
                 }
                 throw new Exception("log(expr,int)");
             }
@@ -184,17 +176,17 @@ namespace SLDiffLib
             try
             {
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1  
-                    l.Add(new Diff(new Log(Visit(context.dexpr()), new Symbol(context.ID().GetText())), dvariable));
-                    l.Add((new Log(new Symbol(context.ID().GetText())) * Visit(context.dexpr()) ^ -1)*new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Log(expr, new Symbol(context.ID().GetText())), dvariable));
+                    l.Add((new Log(new Symbol(context.ID().GetText())) * expr ^ -1)*new Diff(expr, dvariable));
                    //step2
                     l.Add(new Diff(new Log(new Symbol("expr"), new Symbol(context.ID().GetText())), dvariable));
                     l.Add((new Log(new Symbol(context.ID().GetText()))*new Symbol("expr")^-1)*new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Log(Visit(context.dexpr()), new Symbol(context.ID().GetText()));
+                    return new Log(expr, new Symbol(context.ID().GetText()));
                 }
                 throw new Exception("log(expr,id)");
             }
@@ -225,7 +217,7 @@ namespace SLDiffLib
                 }
                 else
                 {
-                    bas = Visit(context.dexpr(0));
+                    bas = dummy;
                     exp = Visit(context.dexpr(1));
                 }
                 List<MathObject> al = new List<MathObject>();
@@ -461,8 +453,7 @@ namespace SLDiffLib
         /// <summary>
         /// Each elementary-function handler below records D(f(u)) = f'(u)*D(u) as the concrete step
         /// and the same rule with u written as "expr" as the general step. The argument is visited
-        /// many times, once for every Visit call, and each visit appends its steps to difflist
-        /// again.
+        /// once, so its steps are in difflist once.
         /// </summary>
         public override MathObject VisitDSinFun(g1Parser.DSinFunContext context)
         {
@@ -471,17 +462,17 @@ namespace SLDiffLib
 
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Sin(Visit(context.dexpr())), dvariable));
-                    l.Add(new Cos(Visit(context.dexpr())) * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Sin(expr), dvariable));
+                    l.Add(new Cos(expr) * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Sin(new Symbol("expr")), dvariable));
                     l.Add(new Cos(new Symbol("expr")) * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Sin(Visit(context.dexpr()));
+                    return new Sin(expr);
                 }
                 throw new Exception("sin(?)");
             }
@@ -494,17 +485,17 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Cos(Visit(context.dexpr())), dvariable));
-                    l.Add((-1) * new Sin(Visit(context.dexpr())) * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Cos(expr), dvariable));
+                    l.Add((-1) * new Sin(expr) * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Cos(new Symbol("expr")), dvariable));
                     l.Add(-new Sin(new Symbol("expr")) * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Cos(Visit(context.dexpr()));
+                    return new Cos(expr);
                 }
                 throw new Exception("cos(?)");
             }
@@ -517,20 +508,20 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Tan(Visit(context.dexpr())), dvariable));
+                    l.Add(new Diff(new Tan(expr), dvariable));
                     // sec^2 is written as the product sec*sec rather than as a power.
-                    l.Add(new Sec(Visit(context.dexpr())) * new Sec(Visit(context.dexpr()))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Sec(expr) * new Sec(expr)
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Tan(new Symbol("expr")), dvariable));
                     l.Add(new Sec(new Symbol("expr")) * new Sec(new Symbol("expr")) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Tan(Visit(context.dexpr()));
+                    return new Tan(expr);
                 }
                 throw new Exception("tan(?)");
             }
@@ -543,19 +534,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Cosec(Visit(context.dexpr())), dvariable));
-                    l.Add((-1) * new Cot(Visit(context.dexpr())) * new Cosec(Visit(context.dexpr()))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Cosec(expr), dvariable));
+                    l.Add((-1) * new Cot(expr) * new Cosec(expr)
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Cosec(new Symbol("expr")), dvariable));
                     l.Add(-new Cot(new Symbol("expr")) * new Cosec(new Symbol("expr")) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Cosec(Visit(context.dexpr()));
+                    return new Cosec(expr);
                 }
                 throw new Exception("cosec(?)");
             }
@@ -568,17 +559,17 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step 1
-                    l.Add(new Diff(new Sec(Visit(context.dexpr())), dvariable));
-                    l.Add(new Sec(Visit(context.dexpr())) * new Tan(Visit(context.dexpr())) * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Sec(expr), dvariable));
+                    l.Add(new Sec(expr) * new Tan(expr) * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Sec(new Symbol("expr")), dvariable));
                     l.Add(new Sec(new Symbol("expr")) * new Tan(new Symbol("expr")) * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Sec(Visit(context.dexpr()));
+                    return new Sec(expr);
                 }
                 throw new Exception("sec(?)");
             }
@@ -591,19 +582,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Cot(Visit(context.dexpr())), dvariable));
-                    l.Add((-1) * new Cosec(Visit(context.dexpr())) * new Cosec(Visit(context.dexpr()))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Cot(expr), dvariable));
+                    l.Add((-1) * new Cosec(expr) * new Cosec(expr)
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Cot(new Symbol("expr")), dvariable));
                     l.Add(-1 * new Cosec(new Symbol("expr")) * new Cosec(new Symbol("expr")) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Cot(Visit(context.dexpr()));
+                    return new Cot(expr);
                 }
                 throw new Exception("cot(?)");
             }
@@ -616,22 +607,22 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Asin(Visit(context.dexpr())), dvariable));
+                    l.Add(new Diff(new Asin(expr), dvariable));
                     // This 1/sqrt(1-u^2) is built as (1-u^2)^(2^-1). The exponent is a Power
                     // object rather than a rational number, so how it simplifies depends on the
                     // library's handling of Power.
-                    l.Add(1 / new Power(1 - new Power(Visit(context.dexpr()), 2), new Power(2, -1))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(1 / new Power(1 - new Power(expr, 2), new Power(2, -1))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Asin(new Symbol("expr")), dvariable));
                     l.Add(1 / new Power(1 - new Power(new Symbol("expr"), 2), new Power(2, -1)) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Asin(Visit(context.dexpr()));
+                    return new Asin(expr);
                 }
                 throw new Exception("asin(?)");
             }
@@ -644,19 +635,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Acos(Visit(context.dexpr())), dvariable));
-                    l.Add(-1 / new Power(1 - new Power(Visit(context.dexpr()), 2), new Power(2, -1))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Acos(expr), dvariable));
+                    l.Add(-1 / new Power(1 - new Power(expr, 2), new Power(2, -1))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Acos(new Symbol("expr")), dvariable));
                     l.Add(-1 / new Power(1 - new Power(new Symbol("expr"), 2), new Power(2, -1)) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Acos(Visit(context.dexpr()));
+                    return new Acos(expr);
                 }
                 throw new Exception("acos(?)");
             }
@@ -669,19 +660,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Atan(Visit(context.dexpr())), dvariable));
-                    l.Add(1 / (new Power(Visit(context.dexpr()), 2) + 1) *
-                        new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Atan(expr), dvariable));
+                    l.Add(1 / (new Power(expr, 2) + 1) *
+                        new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Atan(new Symbol("expr")), dvariable));
                     l.Add(1 / (new Power(new Symbol("expr"), 2) + 1) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Atan(Visit(context.dexpr()));
+                    return new Atan(expr);
                 }
                 throw new Exception("atan(?)");
             }
@@ -694,23 +685,23 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Acosec(Visit(context.dexpr())), dvariable));
+                    l.Add(new Diff(new Acosec(expr), dvariable));
                     // For arccosec, -1/(u^2*sqrt(1-1/u^2)) is the |u|sqrt(u^2-1) form rewritten
                     // for u^2>0. The same rewrite is used for arcsec, arccosech and arcsech below.
-                    l.Add(-1 / (new Power(Visit(context.dexpr()), 2) *
-                        new Power(1 - 1 / new Power(Visit(context.dexpr()), 2), new Power(2, -1)))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(-1 / (new Power(expr, 2) *
+                        new Power(1 - 1 / new Power(expr, 2), new Power(2, -1)))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Acosec(new Symbol("expr")), dvariable));
                     l.Add(-1 / (new Power(new Symbol("expr"), 2) *
                         new Power(1 - 1 / new Power(new Symbol("expr"), 2), new Power(2, -1)))
                         * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Acosec(Visit(context.dexpr()));
+                    return new Acosec(expr);
                 }
                 throw new Exception("acosec(?)");
             }
@@ -723,21 +714,21 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Asec(Visit(context.dexpr())), dvariable));
-                    l.Add(1 / (new Power(Visit(context.dexpr()), 2) *
-                        new Power(1 - 1 / new Power(Visit(context.dexpr()), 2), new Power(2, -1))) *
-                        new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Asec(expr), dvariable));
+                    l.Add(1 / (new Power(expr, 2) *
+                        new Power(1 - 1 / new Power(expr, 2), new Power(2, -1))) *
+                        new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Asec(new Symbol("expr")), dvariable));
                     l.Add(1 / (new Power(new Symbol("expr"), 2) *
                         new Power(1 - 1 / new Power(new Symbol("expr"), 2), new Power(2, -1))) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Asec(Visit(context.dexpr()));
+                    return new Asec(expr);
                 }
                 throw new Exception("asec(?)");
             }
@@ -750,19 +741,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Acot(Visit(context.dexpr())), dvariable));
-                    l.Add(-1 / (new Power(Visit(context.dexpr()), 2) + 1) *
-                        new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Acot(expr), dvariable));
+                    l.Add(-1 / (new Power(expr, 2) + 1) *
+                        new Diff(expr, dvariable));
                     //step2        
                     l.Add(new Diff(new Acot(new Symbol("expr")), dvariable));
                     l.Add(-1 / (new Power(new Symbol("expr"), 2) + 1) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Acot(Visit(context.dexpr()));
+                    return new Acot(expr);
                 }
                 throw new Exception("acot(?)");
             }
@@ -775,17 +766,17 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Sinh(Visit(context.dexpr())), dvariable));
-                    l.Add(new Cosh(Visit(context.dexpr())) * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Sinh(expr), dvariable));
+                    l.Add(new Cosh(expr) * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Sinh(new Symbol("expr")), dvariable));
                     l.Add(new Cosh(new Symbol("expr")) * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Sinh(Visit(context.dexpr()));
+                    return new Sinh(expr);
                 }
                 throw new Exception("sinh(?)");
             }
@@ -798,17 +789,17 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Cosh(Visit(context.dexpr())), dvariable));
-                    l.Add(new Sinh(Visit(context.dexpr())) * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Cosh(expr), dvariable));
+                    l.Add(new Sinh(expr) * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Cosh(new Symbol("expr")), dvariable));
                     l.Add(new Sinh(new Symbol("expr")) * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Cosh(Visit(context.dexpr()));
+                    return new Cosh(expr);
                 }
                 throw new Exception("cosh(?)");
             }
@@ -821,19 +812,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Tanh(Visit(context.dexpr())), dvariable));
-                    l.Add(new Sech(Visit(context.dexpr())) * new Sech(Visit(context.dexpr()))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Tanh(expr), dvariable));
+                    l.Add(new Sech(expr) * new Sech(expr)
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Tanh(new Symbol("expr")), dvariable));
                     l.Add(new Sech(new Symbol("expr")) * new Sech(new Symbol("expr")) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Tanh(Visit(context.dexpr()));
+                    return new Tanh(expr);
                 }
                 throw new Exception("tanh(?)");
             }
@@ -846,19 +837,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Cosech(Visit(context.dexpr())), dvariable));
-                    l.Add((-1) * new Coth(Visit(context.dexpr())) * new Cosech(Visit(context.dexpr()))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Cosech(expr), dvariable));
+                    l.Add((-1) * new Coth(expr) * new Cosech(expr)
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Cosech(new Symbol("expr")), dvariable));
                     l.Add(-1 * new Coth(new Symbol("expr")) * new Cosech(new Symbol("expr")) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Cosech(Visit(context.dexpr()));
+                    return new Cosech(expr);
                 }
                 throw new Exception("cosech(?)");
             }
@@ -871,19 +862,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Sech(Visit(context.dexpr())), dvariable));
-                    l.Add((-1) * new Sech(Visit(context.dexpr())) * new Tanh(Visit(context.dexpr()))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Sech(expr), dvariable));
+                    l.Add((-1) * new Sech(expr) * new Tanh(expr)
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Sech(new Symbol("expr")), dvariable));
                     l.Add(-1 * new Sech(new Symbol("expr")) * new Tanh(new Symbol("expr")) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Sech(Visit(context.dexpr()));
+                    return new Sech(expr);
                 }
                 throw new Exception("sech(?)");
             }
@@ -896,19 +887,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Coth(Visit(context.dexpr())), dvariable));
-                    l.Add((-1) * new Power(new Cosech(Visit(context.dexpr())), 2) *
-                        new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Coth(expr), dvariable));
+                    l.Add((-1) * new Power(new Cosech(expr), 2) *
+                        new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Coth(new Symbol("expr")), dvariable));
                     l.Add(-1 * new Power(new Cosech(new Symbol("expr")), 2) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Coth(Visit(context.dexpr()));
+                    return new Coth(expr);
                 }
                 throw new Exception("coth(?)");
             }
@@ -921,19 +912,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Asinh(Visit(context.dexpr())), dvariable));
-                    l.Add(1 / new Power(1 + new Power(Visit(context.dexpr()), 2), new Power(2, -1))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Asinh(expr), dvariable));
+                    l.Add(1 / new Power(1 + new Power(expr, 2), new Power(2, -1))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Asinh(new Symbol("expr")), dvariable));
                     l.Add(1 / new Power(1 + new Power(new Symbol("expr"), 2), new Power(2, -1)) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Asinh(Visit(context.dexpr()));
+                    return new Asinh(expr);
                 }
                 throw new Exception("asinh(?)");
             }
@@ -946,19 +937,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Acosh(Visit(context.dexpr())), dvariable));
-                    l.Add(1 / new Power(-1 + new Power(Visit(context.dexpr()), 2), new Power(2, -1))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Acosh(expr), dvariable));
+                    l.Add(1 / new Power(-1 + new Power(expr, 2), new Power(2, -1))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Acosh(new Symbol("expr")), dvariable));
                     l.Add(1 / new Power(-1 + new Power(new Symbol("expr"), 2), new Power(2, -1)) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Acosh(Visit(context.dexpr()));
+                    return new Acosh(expr);
                 }
                 throw new Exception("acosh(?)");
             }
@@ -971,19 +962,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Atanh(Visit(context.dexpr())), dvariable));
-                    l.Add(1 / (1 - new Power(Visit(context.dexpr()), 2)) *
-                        new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Atanh(expr), dvariable));
+                    l.Add(1 / (1 - new Power(expr, 2)) *
+                        new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Atanh(new Symbol("expr")), dvariable));
                     l.Add(1 / (1 - new Power(new Symbol("expr"), 2)) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Atanh(Visit(context.dexpr()));
+                    return new Atanh(expr);
                 }
                 throw new Exception("atanh(?)");
             }
@@ -996,21 +987,21 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Acosech(Visit(context.dexpr())), dvariable));
-                    l.Add(-1 / (new Power(Visit(context.dexpr()), 2) * 
-                        new Power(1 + 1 / new Power(Visit(context.dexpr()), 2), new Power(2, -1)))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Acosech(expr), dvariable));
+                    l.Add(-1 / (new Power(expr, 2) * 
+                        new Power(1 + 1 / new Power(expr, 2), new Power(2, -1)))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Acosech(new Symbol("expr")), dvariable));
                     l.Add(-1 / (new Power(new Symbol("expr"), 2) *
                         new Power(1 + 1 / new Power(new Symbol("expr"), 2), new Power(2, -1)))
                         * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Acosech(Visit(context.dexpr()));
+                    return new Acosech(expr);
                 }
                 throw new Exception("acosech(?)");
             }
@@ -1023,24 +1014,24 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Asech(Visit(context.dexpr())), dvariable));
+                    l.Add(new Diff(new Asech(expr), dvariable));
                     // This uses sqrt(-1+1/u^2), which is sqrt(1-u^2)/|u|. Multiplied by u^2 it
                     // gives |u|*sqrt(1-u^2), which matches the standard derivative of arcsech for
                     // positive u.
-                    l.Add(-1 / (new Power(Visit(context.dexpr()), 2) *
-                        new Power(-1 + 1 / new Power(Visit(context.dexpr()), 2), new Power(2, -1)))
-                        * new Diff(Visit(chain), dvariable));
+                    l.Add(-1 / (new Power(expr, 2) *
+                        new Power(-1 + 1 / new Power(expr, 2), new Power(2, -1)))
+                        * new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Asech(new Symbol("expr")), dvariable));
                     l.Add(-1 / (new Power(new Symbol("expr"), 2) *
                         new Power(-1 + 1 / new Power(new Symbol("expr"), 2), new Power(2, -1)))
                         * new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Asech(Visit(context.dexpr()));
+                    return new Asech(expr);
                 }
                 throw new Exception("asech(?)");
             }
@@ -1053,19 +1044,19 @@ namespace SLDiffLib
             {
                 Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
-                if (Visit(context.dexpr()) != null)
+                MathObject expr = Visit(context.dexpr());
+                if (expr != null)
                 {
-                    IParseTree chain = getChain(context.dexpr().GetText());
                     //step1
-                    l.Add(new Diff(new Acoth(Visit(context.dexpr())), dvariable));
-                    l.Add(-1 / (-1 + new Power(Visit(context.dexpr()), 2)) *
-                        new Diff(Visit(chain), dvariable));
+                    l.Add(new Diff(new Acoth(expr), dvariable));
+                    l.Add(-1 / (-1 + new Power(expr, 2)) *
+                        new Diff(expr, dvariable));
                     //step2
                     l.Add(new Diff(new Acoth(new Symbol("expr")), dvariable));
                     l.Add(-1 / (-1 + new Power(new Symbol("expr"), 2)) *
                         new Diff(new Symbol("expr"), dvariable));
                     Diffprog.difflist.Add(l);
-                    return new Acoth(Visit(context.dexpr()));
+                    return new Acoth(expr);
                 }
                 throw new Exception("acoth(?)");
             }
