@@ -21,6 +21,7 @@ namespace Tests
             { "(x^2)^3,x", 6 * (x ^ 5) },
             { "2.5*x^2,x", new DoubleFloat(5.0) * x },
             { "0.00001*x^2,x", new DoubleFloat(0.00002) * x },
+            { "0.1*x+0.2*x,x", new DoubleFloat(0.1 + 0.2) },
             { "cot(E^(x/3)),x", new Integer(-1) / 3 * (E ^ (x / 3)) * (new Cosec(E ^ (x / 3)) ^ 2) },
         };
 

@@ -17,6 +17,7 @@ namespace Tests
         [InlineData("D(sin(x), x)", "\\frac{d}{dx}(\\mathrm{sin}\\left(x\\right))")]
         [InlineData("log(x, 2)", "\\mathrm{log}\\left(x,2\\right)")]
         [InlineData("3.25", "3.25")]
+        [InlineData("12345678901.5", "12345678901.5")]
         [InlineData("(x + 1)", "\\left(x+1\\right)")]
         public void ConvertsExpressionText(string text, string latex)
         {

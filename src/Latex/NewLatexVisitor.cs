@@ -205,9 +205,8 @@ namespace Latex
         public override string VisitSouble([NotNull] LatexParser.DoubleContext context)
         {
             String first = context.INT(0).ToString();
-            // Digit runs too long for Int32 throw OverflowException here and below.
-            var integerPart = new Integer(Int32.Parse(first));
-            Double num = Int32.Parse(context.INT(1).ToString());
+            var integerPart = new DoubleFloat(Double.Parse(first));
+            Double num = Double.Parse(context.INT(1).ToString());
             String firstNum = context.INT(1).ToString();
             // Dividing by 10 to the digit count keeps leading zeros: 3.05 gives 5 / 10^2 = 0.05,
             // then 3 + 0.05.

@@ -1129,13 +1129,13 @@ namespace SLDiffLib
         /// <summary>
         /// Decimal literal: integer part plus the fraction digits divided by 10^(digit count). For
         /// example, 3.25 gives 3 + 25/10^2 = 3.25. The digit count keeps leading zeros: 3.05 gives
-        /// 5/10^2 = 0.05. More than about nine fraction digits overflows int.Parse, and there is no
-        /// catch here.
+        /// 5/10^2 = 0.05. Both digit runs are read as doubles, so long runs such as
+        /// 0.30000000000000004 read too.
         /// </summary>
         public override MathObject VisitDDouble(g1Parser.DDoubleContext context)
         {
-            Integer iNumber = new Integer(int.Parse(context.INT(0).ToString()));
-            double dfraction = int.Parse(context.INT(1).ToString());
+            DoubleFloat iNumber = new DoubleFloat(double.Parse(context.INT(0).ToString()));
+            double dfraction = double.Parse(context.INT(1).ToString());
             string dlength = context.INT(1).ToString();
             dfraction = dfraction / Math.Pow(10, dlength.Length);
             List<MathObject> l = new List<MathObject>();
