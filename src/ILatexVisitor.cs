@@ -16,7 +16,7 @@ public interface ILatexVisitor<Result> : Antlr4.Runtime.Tree.IParseTreeVisitor<R
 	/// </summary>
 	/// <param name="context">The parse tree.</param>
 	/// <return>The visitor result.</return>
-	Result VisitSiff([NotNull] LatexParser.DiffContext context);
+	Result VisitDiff([NotNull] LatexParser.DiffContext context);
 
 	/// <summary>
 	/// Visit a parse tree produced by the <c>Log</c>
@@ -64,7 +64,7 @@ public interface ILatexVisitor<Result> : Antlr4.Runtime.Tree.IParseTreeVisitor<R
 	/// </summary>
 	/// <param name="context">The parse tree.</param>
 	/// <return>The visitor result.</return>
-	Result VisitSouble([NotNull] LatexParser.DoubleContext context);
+	Result VisitDouble([NotNull] LatexParser.DoubleContext context);
 
 	/// <summary>
 	/// Visit a parse tree produced by the <c>Int</c>
@@ -128,7 +128,7 @@ public interface ILatexVisitor<Result> : Antlr4.Runtime.Tree.IParseTreeVisitor<R
 	/// </summary>
 	/// <param name="context">The parse tree.</param>
 	/// <return>The visitor result.</return>
-	Result VisitSoubleParens([NotNull] LatexParser.DoubleParensContext context);
+	Result VisitDoubleParens([NotNull] LatexParser.DoubleParensContext context);
 
 	/// <summary>
 	/// Visit a parse tree produced by the <c>Symb</c>

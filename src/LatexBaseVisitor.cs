@@ -35,7 +35,7 @@ public class LatexBaseVisitor<Result> : AbstractParseTreeVisitor<Result>, ILatex
 	/// <param name="context">The parse tree.</param>
 	/// <return>The <typeparamref name="Result"/>
 	/// visitor result</return>
-	public virtual Result VisitSiff([NotNull] LatexParser.DiffContext context) { return VisitChildren(context); }
+	public virtual Result VisitDiff([NotNull] LatexParser.DiffContext context) { return VisitChildren(context); }
 
 	/// <summary>Visit a parse tree produced by the <c>log</c>
 	/// <para>
@@ -95,7 +95,7 @@ public class LatexBaseVisitor<Result> : AbstractParseTreeVisitor<Result>, ILatex
 	/// <param name="context">The parse tree.</param>
 	/// <return>The <typeparamref name="Result"/>
 	/// visitor result</return>
-	public virtual Result VisitSouble([NotNull] LatexParser.DoubleContext context) { return VisitChildren(context); }
+	public virtual Result VisitDouble([NotNull] LatexParser.DoubleContext context) { return VisitChildren(context); }
 
 	/// <summary>Visit a parse tree produced by the <c>int</c>
 	/// <para>
@@ -175,7 +175,7 @@ public class LatexBaseVisitor<Result> : AbstractParseTreeVisitor<Result>, ILatex
 	/// <param name="context">The parse tree.</param>
 	/// <return>The <typeparamref name="Result"/>
 	/// visitor result</return>
-	public virtual Result VisitSoubleParens([NotNull] LatexParser.DoubleParensContext context) { return VisitChildren(context); }
+	public virtual Result VisitDoubleParens([NotNull] LatexParser.DoubleParensContext context) { return VisitChildren(context); }
 
 	/// <summary>Visit a parse tree produced by the <c>symb</c>
 	/// <para>

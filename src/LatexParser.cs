@@ -111,7 +111,7 @@ public partial class LatexParser : Parser {
 		}
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ILatexVisitor<TResult> typedVisitor = visitor as ILatexVisitor<TResult>;
-			if (typedVisitor != null) return typedVisitor.VisitSiff(this);
+			if (typedVisitor != null) return typedVisitor.VisitDiff(this);
 			else return visitor.VisitChildren(this);
 		}
 	}
@@ -229,7 +229,7 @@ public partial class LatexParser : Parser {
 		}
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ILatexVisitor<TResult> typedVisitor = visitor as ILatexVisitor<TResult>;
-			if (typedVisitor != null) return typedVisitor.VisitSouble(this);
+			if (typedVisitor != null) return typedVisitor.VisitDouble(this);
 			else return visitor.VisitChildren(this);
 		}
 	}
@@ -386,7 +386,7 @@ public partial class LatexParser : Parser {
 		}
 		public override TResult Accept<TResult>(IParseTreeVisitor<TResult> visitor) {
 			ILatexVisitor<TResult> typedVisitor = visitor as ILatexVisitor<TResult>;
-			if (typedVisitor != null) return typedVisitor.VisitSoubleParens(this);
+			if (typedVisitor != null) return typedVisitor.VisitDoubleParens(this);
 			else return visitor.VisitChildren(this);
 		}
 	}

@@ -68,7 +68,7 @@ namespace Latex
             return "Error at VisitNegINTToFraction";
         }
 
-        public override string VisitSoubleParens([NotNull] LatexParser.DoubleParensContext context)
+        public override string VisitDoubleParens([NotNull] LatexParser.DoubleParensContext context)
         {
             // The inner result is wrapped in plain parentheses.
             string left = base.Visit(context.expr());
@@ -169,7 +169,7 @@ namespace Latex
             return "{{" + left.ToString() + "}^{\\left(" + right.ToString() + "\\right)}}";
         }
 
-        public override string VisitSiff(LatexParser.DiffContext context)
+        public override string VisitDiff(LatexParser.DiffContext context)
         {
             string left, ids;
             
@@ -202,7 +202,7 @@ namespace Latex
             return "-" + context.INT().GetText();
         }
 
-        public override string VisitSouble([NotNull] LatexParser.DoubleContext context)
+        public override string VisitDouble([NotNull] LatexParser.DoubleContext context)
         {
             String first = context.INT(0).ToString();
             var integerPart = new DoubleFloat(Double.Parse(first));
