@@ -47,8 +47,6 @@ dexpr : <assoc=right> dexpr '^' dexpr                 # DPowOp
       | '(' dexpr ')'                                 # DParens
       ;
 
-// The 31 literals above take token types 1-31 and ID, INT, WS 32-34, so MUL is 35 and ADD
-// 37, the numbers VisitDMulDiv and VisitDAddSub test.
 ID  : [a-zA-Z] [a-zA-Z0-9]* ;
 INT : [0-9]+ ;
 WS  : [ \t\r\n]+ -> skip ;

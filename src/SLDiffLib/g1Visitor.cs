@@ -56,8 +56,8 @@ namespace SLDiffLib
             try
             {
                 // Each step list has four entries in a fixed order: concrete expression, concrete
-                // result, general pattern, general result. The consumer of difflist presumably
-                // reads them in that layout, so every handler below keeps the same order.
+                // result, general pattern, general result. Diffprog.diffSteps reads them in that
+                // layout, so every handler below keeps the same order.
                 List<MathObject> l = new List<MathObject>();
                 //step 1
                 l.Add(new Diff(new Symbol("E"), dvariable));
@@ -206,27 +206,25 @@ namespace SLDiffLib
                 List<MathObject> l = new List<MathObject>();
                 MathObject bas;
                 MathObject exp;
-                MathObject dummy;
-                dummy = Visit(context.dexpr(0));
+                MathObject left;
+                left = Visit(context.dexpr(0));
                 // A left operand that already evaluates to a Power is flattened. For example, with
                 // (x^2)^y the base becomes x and the exponent becomes the product 2*y.
-                if (dummy is Power)
+                if (left is Power)
                 {
-                    bas = ((Power)dummy).bas;
-                    exp = ((Power)dummy).exp * Visit(context.dexpr(1));
+                    bas = ((Power)left).bas;
+                    exp = ((Power)left).exp * Visit(context.dexpr(1));
                 }
                 else
                 {
-                    bas = dummy;
+                    bas = left;
                     exp = Visit(context.dexpr(1));
                 }
                 List<MathObject> al = new List<MathObject>();
                 if (bas != null && exp != null)
                 {
-                    // The base is turned back into text and re-parsed for the chain visit. The ba
-                    // and ch strings are not read afterwards.
+                    // The base is turned back into text and re-parsed for the chain visit.
                     IParseTree chain = getChain(bas.ToString());
-                    String ba = bas.ToString(), ch = chain.GetText();
                     if (exp.FreeOf(dvariable))
                     {
                         //step1
@@ -246,7 +244,7 @@ namespace SLDiffLib
                         // expression rather than a Diff. The same convention is used in
                         // VisitDAddSub and VisitDMulDiv. An empty list can only happen when no
                         // child visit has added anything before this point.
-                        if (Diffprog.difflist.ToArray().Length == 0)
+                        if (Diffprog.difflist.Count == 0)
                         {
                             l.Add(bas ^ exp);
                         }
@@ -268,13 +266,13 @@ namespace SLDiffLib
                         al.Add((exp ^ -1) * new Diff(Visit(chain), dvariable));
                         // For a flattened nested power, it also records the derivative steps of
                         // the inner exponent, both through its log and directly.
-                        if(dummy is Power)
+                        if(left is Power)
                         {
-                            al.Add(new Diff(new Log(((Power)dummy).exp), dvariable));///step2
-                            chain = getChain(((Power)dummy).exp.ToString());
-                            al.Add((((Power)dummy).exp^-1)*new Diff(Visit(chain), dvariable));///step2
-                            al.Add(new Diff(((Power)dummy).exp, dvariable));///step2
-                            chain = getChain(((Power)dummy).exp.ToString());
+                            al.Add(new Diff(new Log(((Power)left).exp), dvariable));///step2
+                            chain = getChain(((Power)left).exp.ToString());
+                            al.Add((((Power)left).exp^-1)*new Diff(Visit(chain), dvariable));///step2
+                            al.Add(new Diff(((Power)left).exp, dvariable));///step2
+                            chain = getChain(((Power)left).exp.ToString());
                             al.Add(new Diff(Visit(chain), dvariable));///step2
                         }
                     }
@@ -304,12 +302,10 @@ namespace SLDiffLib
                 MathObject right = Visit(context.dexpr(1));
                 if (left != null && right != null)
                 {
-                    // The addition token type is hard-coded as 37. It has to match the constant in
-                    // the generated g1Parser and must be updated if the grammar's token numbering
-                    // changes. Any other operator type is treated as subtraction.
-                    if (context.op.Type == 37)
+                    // Any operator other than ADD is treated as subtraction.
+                    if (context.op.Type == g1Parser.ADD)
                     {
-                        if (Diffprog.difflist.ToArray().Length == 0)
+                        if (Diffprog.difflist.Count == 0)
                         {
                             l.Add(left + right);
                         }
@@ -324,7 +320,7 @@ namespace SLDiffLib
                         return left + right;
                     }
 
-                    if (Diffprog.difflist.ToArray().Length == 0)
+                    if (Diffprog.difflist.Count == 0)
                     {
                         l.Add(left - right);
                     }
@@ -345,8 +341,8 @@ namespace SLDiffLib
         }
 
         /// <summary>
-        /// Product and quotient rules. Token type 35 is hard-coded as multiplication, and every
-        /// other operator is treated as division.
+        /// Product and quotient rules. MUL is multiplication, and every other operator is treated
+        /// as division.
         /// </summary>
         public override MathObject VisitDMulDiv(g1Parser.DMulDivContext context)
         {
@@ -357,9 +353,9 @@ namespace SLDiffLib
                 MathObject right = Visit(context.dexpr(1));
                 if (left != null && right != null)
                 {
-                    if (context.op.Type == 35)
+                    if (context.op.Type == g1Parser.MUL)
                     {
-                        if (Diffprog.difflist.ToArray().Length == 0)
+                        if (Diffprog.difflist.Count == 0)
                         {
                             l.Add((left * right));
                         }
@@ -375,7 +371,7 @@ namespace SLDiffLib
                         return (left * right);
                     }
 
-                    if (Diffprog.difflist.ToArray().Length == 0)
+                    if (Diffprog.difflist.Count == 0)
                     {
                         l.Add(left / right);
                     }
@@ -407,7 +403,6 @@ namespace SLDiffLib
         /// </summary>
         public override MathObject VisitDInt(g1Parser.DIntContext context)
         {
-            Diffprog d = new SLDiffLib.Diffprog();
             List<MathObject> l = new List<MathObject>();
             l.Add(new Diff(int.Parse(context.INT().GetText()), dvariable));
             l.Add(0);
@@ -426,7 +421,6 @@ namespace SLDiffLib
         {
             if (err == null)
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 if (new Symbol((context.Start.Text)) == dvariable)
                 {
@@ -459,8 +453,6 @@ namespace SLDiffLib
         {
             try
             {
-
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -483,7 +475,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -506,7 +497,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -532,7 +522,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -557,7 +546,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -580,7 +568,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -605,7 +592,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -633,7 +619,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -658,7 +643,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -683,7 +667,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -712,7 +695,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -739,7 +721,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -764,7 +745,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -787,7 +767,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -810,7 +789,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -835,7 +813,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -860,7 +837,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -885,7 +861,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -910,7 +885,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -935,7 +909,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -960,7 +933,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -985,7 +957,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -1012,7 +983,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -1042,7 +1012,6 @@ namespace SLDiffLib
         {
             try
             {
-                Diffprog d = new SLDiffLib.Diffprog();
                 List<MathObject> l = new List<MathObject>();
                 MathObject expr = Visit(context.dexpr());
                 if (expr != null)
@@ -1089,7 +1058,6 @@ namespace SLDiffLib
         /// </summary>
         public override MathObject VisitDNegID(g1Parser.DNegIDContext context)
         {
-            Diffprog d = new SLDiffLib.Diffprog();
             List<MathObject> l = new List<MathObject>();
             if (new Symbol(context.ID().GetText()) == dvariable)
             {
