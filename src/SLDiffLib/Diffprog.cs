@@ -25,15 +25,13 @@ namespace SLDiffLib
             var lexer = new g1Lexer(inputStream);
             Antlr4.Runtime.CommonTokenStream commonTokenStream = new Antlr4.Runtime.CommonTokenStream(lexer);
             var parser = new g1Parser(commonTokenStream);
-            var tree = parser.dprog();
-            return tree;
+            return parser.dprog();
         }
         public MathObject differentiate(string expr)
         {
             var tree = dvisitor(expr);
             var visitor = new g1Visitor();
-            var mexpr = visitor.Visit(tree);
-            return mexpr;
+            return visitor.Visit(tree);
         }
 		/// <summary>
 		/// Shared by all instances and cleared on every diffSteps call; each entry holds a pattern
@@ -47,9 +45,7 @@ namespace SLDiffLib
 			// Cleared before parsing so only rules and errors of this expression count.
 			difflist.Clear();
 			g1Visitor.err = null;
-			var solution = new SimplificationSolution();
-			var thisob = differentiate(expr);
-			mobj = thisob;
+			mobj = differentiate(expr);
 			if (mobj != null && !mobj.ToString().Contains("Error")) {
 				// The text after the last comma is taken as the variable, so "x^2,x"
 				// differentiates with respect to x.
@@ -59,21 +55,18 @@ namespace SLDiffLib
 				string oldex = dmexpr.ToString();
 				// Three passes over the rules let a rule apply after a later one in the list has
 				// rewritten the expression.
-				for (int mm = 0; mm <= 2; mm++)
+				for (int pass = 0; pass <= 2; pass++)
 				{
 					foreach (List<MathObject> listrule in difflist.ToList())
 					{
 						MathObject pat = listrule[0];
 						MathObject rep = listrule[1];
-						string p1 = pat.ToString();
-						string p2 = rep.ToString();
-						string expr1 = dmexpr.ToString();
 						dmexpr = dmexpr.Substitute(pat, rep);
 						string r2 = dmexpr.ToString();
 						// A step is written only when a substitution changed the expression.
-						if (!(oldex.Equals(r2)))
+						if (!oldex.Equals(r2))
 						{
-							if ((listrule.ToArray().Length > 2))
+							if (listrule.Count > 2)
 							{
 								difflatex = difflatex + "\\\\Rule:" + texmain.ConvertToLatex(listrule[2].ToString()) + "=" + texmain.ConvertToLatex(listrule[3].ToString()) + "=ON=" + texmain.ConvertToLatex(pat.ToString());
 							}
@@ -87,8 +80,7 @@ namespace SLDiffLib
 				difflatex = mobj.ToString();
 				return mobj;
 			}
-			MathObject res = new Symbol("Check again the expression entered again");
-			return res;
+			return new Symbol("Check again the expression entered again");
 		}
     }
 }
