@@ -30,8 +30,6 @@ namespace Latex
 
         public override string VisitMultiplyDiv([NotNull] LatexParser.MultiplyDivContext context)
         {
-            List<MathObject> MathObject = new List<MathObject>();
-            LatexMain latexmain = new LatexMain();
 
 
             string left = base.Visit(context.expr(0));
@@ -132,41 +130,40 @@ namespace Latex
 
         public override string VisitPower([NotNull] LatexParser.PowerContext context)
         {
-            List<MathObject> MathObject = new List<MathObject>();
 
             string left = base.Visit(context.expr(0));
             string right = base.Visit(context.expr(1));
             
 
             // Checks run in order, so a base of 1 wins over an exponent of 1: 1^1 gives 1.
-            if (left.ToString().Equals("1")) 
+            if (left.Equals("1")) 
             {
                 return "1";
             }
-            else if (right.ToString().Equals("1"))
+            else if (right.Equals("1"))
             {
                 return left;
             }
-            else if (right.ToString().Equals("-1") || right.ToString().Equals("\\left(-1\\right)"))
+            else if (right.Equals("-1") || right.Equals("\\left(-1\\right)"))
             {
-                return "\\frac{" + 1 + "}{" + left.ToString() + "}";
+                return "\\frac{" + 1 + "}{" + left + "}";
             }
-            else if (right.ToString().Equals("\\left(\\frac{-1}{2}\\right)"))
+            else if (right.Equals("\\left(\\frac{-1}{2}\\right)"))
             {
-                return "\\frac{" + 1 + "}{\\sqrt{" + left.ToString() + "}}";
+                return "\\frac{" + 1 + "}{\\sqrt{" + left + "}}";
             }
 
-            else if (right.ToString().Equals("\\left(\\frac{1}{2}\\right)"))
+            else if (right.Equals("\\left(\\frac{1}{2}\\right)"))
             {
-                return "\\sqrt{" + left.ToString() + "}";
+                return "\\sqrt{" + left + "}";
             }
             else if (right.StartsWith("\\left("))
             {
-                return "{{" + left.ToString() + "}^{" + right.ToString() + "}}";
+                return "{{" + left + "}^{" + right + "}}";
             }
 
             // Example: x^2 gives {{x}^{\left(2\right)}}.
-            return "{{" + left.ToString() + "}^{\\left(" + right.ToString() + "\\right)}}";
+            return "{{" + left + "}^{\\left(" + right + "\\right)}}";
         }
 
         public override string VisitDiff(LatexParser.DiffContext context)
@@ -177,8 +174,6 @@ namespace Latex
             // propagating.
             try
             {
-                LatexMain latexmain = new LatexMain();
-                List<MathObject> MathObject = new List<MathObject>();
 
                 left = base.Visit(context.expr());
                 ids = context.ID().ToString();
@@ -207,10 +202,10 @@ namespace Latex
             String first = context.INT(0).ToString();
             var integerPart = new DoubleFloat(Double.Parse(first));
             Double num = Double.Parse(context.INT(1).ToString());
-            String firstNum = context.INT(1).ToString();
+            String fractionDigits = context.INT(1).ToString();
             // Dividing by 10 to the digit count keeps leading zeros: 3.05 gives 5 / 10^2 = 0.05,
             // then 3 + 0.05.
-            num = num / Math.Pow(10, firstNum.Length);
+            num = num / Math.Pow(10, fractionDigits.Length);
             var fractionPart = new DoubleFloat(num);
             return (integerPart + fractionPart).ToString();
         }
