@@ -6,8 +6,8 @@ namespace DerivativeSteps
 {
     public class DiffResultPage:ContentPage
     {
-        Xam.FormsPlugin.Abstractions.AdMobView ad;
-        Xam.FormsPlugin.Abstractions.AdMobView ad1;
+        Xam.FormsPlugin.Abstractions.AdMobView topAd;
+        Xam.FormsPlugin.Abstractions.AdMobView bottomAd;
         WebView browser;
         public DiffResultPage()
         {
@@ -26,16 +26,15 @@ namespace DerivativeSteps
             Title = "Calculus Step-by-Step";
             ISaveAndLoad fileService = DependencyService.Get<ISaveAndLoad>();
             BackgroundColor = Color.White;
-            ad = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/TOP_BANNER_ID"};
-            ad1 = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/BOTTOM_BANNER_ID"};
-            var temp = new WebView
+            topAd = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/TOP_BANNER_ID"};
+            bottomAd = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/BOTTOM_BANNER_ID"};
+            browser = new WebView
             {
                 Source = new HtmlWebViewSource { Html = await fileService.LoadTextAsync("answer.html") },
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 HorizontalOptions = LayoutOptions.FillAndExpand,
-                BackgroundColor = (Color.Orange),
+                BackgroundColor = Color.Orange,
             };
-            browser = temp;
 
             layout.Children.Add(browser);
 

@@ -11,8 +11,8 @@ namespace DerivativeSteps
 {
     public partial class MainPage : ContentPage
     {
-        Xam.FormsPlugin.Abstractions.AdMobView ad;
-        Xam.FormsPlugin.Abstractions.AdMobView ad1;
+        Xam.FormsPlugin.Abstractions.AdMobView topAd;
+        Xam.FormsPlugin.Abstractions.AdMobView bottomAd;
         static string expression;
         static string wrt;
         Entry exprEntry;
@@ -47,7 +47,7 @@ namespace DerivativeSteps
         /// <summary>
         /// Header with no MathJax script, used for the help page, which is plain HTML.
         /// </summary>
-        string htmlhead_1 =
+        string htmlhead_help =
             "<!-- saved from url=(0014)about:internet -->  <!DOCTYPE html> <HTML><HEAD>  <STYLE TYPE=\"text/css\">.math</STYLE> " +
             "<script> function timeinfo() { document.getElementById(\"message\").style.visibility='hidden';   }  </script>    " +
             "<script mathjax.hub.config({ jax [\"input />TeX\",\"output/HTML-CSS\"], displayAlign: \"left\"  });</script> </HEAD>" +
@@ -93,9 +93,8 @@ namespace DerivativeSteps
         async void LoadHelp()
         {
             ISaveAndLoad fileService = DependencyService.Get<ISaveAndLoad>();
-            await fileService.SaveTextAsync("help.html", htmlhead_1 + help + htmlend);
-            WebView _browser = browser;
-            _browser.Source = new HtmlWebViewSource { Html = await fileService.LoadTextAsync("help.html") };
+            await fileService.SaveTextAsync("help.html", htmlhead_help + help + htmlend);
+            browser.Source = new HtmlWebViewSource { Html = await fileService.LoadTextAsync("help.html") };
 
         }
 
@@ -109,8 +108,8 @@ namespace DerivativeSteps
             StackLayout stackLay = new StackLayout();
             Title = "Calculus Step-by-Step";
             BackgroundColor = Color.White;
-            ad = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/TOP_BANNER_ID"};
-            ad1 = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/BOTTOM_BANNER_ID"};
+            topAd = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/TOP_BANNER_ID"};
+            bottomAd = new Xam.FormsPlugin.Abstractions.AdMobView(){AdUnitId = "ca-app-pub-XXXXXXXXXXXXXXXX/BOTTOM_BANNER_ID"};
             exprEntry = new Entry
             {
                 Placeholder = "Problem expression",
@@ -138,21 +137,20 @@ namespace DerivativeSteps
 
             button.Clicked += OnButtonClicked;
 
-            var temp = new WebView
+            browser = new WebView
             {
                 Source = "",
                 VerticalOptions = LayoutOptions.FillAndExpand,
                 HorizontalOptions = LayoutOptions.FillAndExpand
 
             };
-            browser = temp;
 
             stackLay.Children.Add(exprEntry);
             stackLay.Children.Add(wrtEntry);
             stackLay.Children.Add(button);
-            stackLay.Children.Add(ad);
+            stackLay.Children.Add(topAd);
             stackLay.Children.Add(browser);
-            stackLay.Children.Add(ad1);
+            stackLay.Children.Add(bottomAd);
             Content = stackLay;
         }
 
