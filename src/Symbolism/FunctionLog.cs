@@ -63,13 +63,13 @@ namespace Symbolism
         }
 
         /// <summary>
-        /// Holds the operand first and the second argument after it, sharing LogProc with the
-        /// one-argument form.
+        /// Holds the operand first and the base after it, sharing LogProc with the one-argument
+        /// form.
         /// </summary>
-        public Log(MathObject mathObject, MathObject dvariable)
+        public Log(MathObject mathObject, MathObject logBase)
         {
             name = "log";
-            args = new List<MathObject> { mathObject, dvariable };
+            args = new List<MathObject> { mathObject, logBase };
             proc = LogProc;
         }
     }

@@ -776,15 +776,15 @@ namespace Symbolism
 
         public MathObject Substitute(MathObject a, MathObject b)
         {
-            var foo = new List<MathObject>();
+            var newArgs = new List<MathObject>();
             // The clone keeps name and proc but gets a new args list, so the original's arguments
             // are never changed.
             Function clone = (Function) this.MemberwiseClone();
             foreach (MathObject item in this.args)
             {
-                foo.Add(item.Substitute(a, b));
+                newArgs.Add(item.Substitute(a, b));
             }
-            clone.args = foo;
+            clone.args = newArgs;
             return clone.Simplify();
         }
     }
