@@ -1104,8 +1104,8 @@ namespace SLDiffLib
         {
             DoubleFloat iNumber = new DoubleFloat(double.Parse(context.INT(0).ToString()));
             double dfraction = double.Parse(context.INT(1).ToString());
-            string dlength = context.INT(1).ToString();
-            dfraction = dfraction / Math.Pow(10, dlength.Length);
+            string fractionDigits = context.INT(1).ToString();
+            dfraction = dfraction / Math.Pow(10, fractionDigits.Length);
             List<MathObject> l = new List<MathObject>();
             l.Add(new Diff(iNumber + new DoubleFloat(dfraction), dvariable));
             l.Add(0);
